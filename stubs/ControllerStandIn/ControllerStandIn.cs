@@ -106,7 +106,9 @@ namespace Stubs {
             HttpListenerResponse response = context.Response;
             string expected = "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(this.user + ":" + this.password));
             if (context.Request.Headers["Authorization"] != expected) {
-                Console.WriteLine(context.Request.Headers["Authorization"] == null ? "401: credentials asked for" : "401: credentials refused");
+                if (context.Request.Headers["Authorization"] != null) {
+                    Console.WriteLine("401: credentials refused");
+                }
                 response.StatusCode = 401;
                 response.AddHeader("WWW-Authenticate", "Basic realm=\"ControllerStandIn\"");
                 response.Close();
