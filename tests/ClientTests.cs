@@ -32,6 +32,7 @@ namespace ISYTest.Tests {
             LANNORAServices_PortTypeClient caller = new LANNORAServices_PortTypeClient(binding, new EndpointAddress(this.standIn.Address));
             caller.ClientCredentials.UserName.UserName = user;
             caller.ClientCredentials.UserName.Password = password;
+            caller.Endpoint.Behaviors.Add(new ServiceNamespaceCheck());
             return caller;
         }
         
@@ -307,6 +308,37 @@ namespace ISYTest.Tests {
             Fault(() => this.client.GetSceneProfiles(new NodeControllerParam { node = "1 2 3", controller = "100" }));
             Ok(this.client.AddNode(new AddNodeParam { id = "4 5 6", name = "Fan" }));
             Fault(() => this.client.ReplaceDevice(new ReplaceDeviceParam { node = "1 2 3", newNode = "4 5 6" }));
+        }
+    }
+    
+    // Every request's body element is in the service's namespace, as the contract (Action="") dispatches on it.
+    class ServiceNamespaceCheck : System.ServiceModel.Description.IEndpointBehavior, System.ServiceModel.Dispatcher.IClientMessageInspector {
+        
+        public object BeforeSendRequest(ref System.ServiceModel.Channels.Message request, IClientChannel channel) {
+            System.ServiceModel.Channels.MessageBuffer buffer = request.CreateBufferedCopy(int.MaxValue);
+            request = buffer.CreateMessage();
+            System.Xml.XmlDictionaryReader body = buffer.CreateMessage().GetReaderAtBodyContents();
+            body.MoveToContent();
+            if (body.NamespaceURI != "http://www.universal-devices.com/wsdk/isy/2.0") {
+                throw new InvalidOperationException("request body element " + body.LocalName + " in namespace '" + body.NamespaceURI + "'");
+            }
+            return null;
+        }
+        
+        public void AfterReceiveReply(ref System.ServiceModel.Channels.Message reply, object correlationState) {
+        }
+        
+        public void ApplyClientBehavior(System.ServiceModel.Description.ServiceEndpoint endpoint, System.ServiceModel.Dispatcher.ClientRuntime clientRuntime) {
+            clientRuntime.MessageInspectors.Add(this);
+        }
+        
+        public void AddBindingParameters(System.ServiceModel.Description.ServiceEndpoint endpoint, System.ServiceModel.Channels.BindingParameterCollection bindingParameters) {
+        }
+        
+        public void ApplyDispatchBehavior(System.ServiceModel.Description.ServiceEndpoint endpoint, System.ServiceModel.Dispatcher.EndpointDispatcher endpointDispatcher) {
+        }
+        
+        public void Validate(System.ServiceModel.Description.ServiceEndpoint endpoint) {
         }
     }
 }

@@ -7,6 +7,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public ISYTest.CyreNo.LANNORAServiceParam LANNORAService;
         
         public LANNORAServiceRequest() {
@@ -43,6 +44,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public ISYTest.CyreNo.Empty GetISYConfig;
         
         public GetISYConfigRequest() {
@@ -79,6 +81,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public ISYTest.CyreNo.Empty GetNodesConfig;
         
         public GetNodesConfigRequest() {
@@ -115,6 +118,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public ISYTest.CyreNo.IDNameNodeTypeParam AddGroup;
         
         public AddGroupRequest() {
@@ -133,6 +137,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public ISYTest.CyreNo.IDParam RemoveGroup;
         
         public RemoveGroupRequest() {
@@ -151,6 +156,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public ISYTest.CyreNo.IDNameParam RenameGroup;
         
         public RenameGroupRequest() {
@@ -169,6 +175,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public ISYTest.CyreNo.IDNameParam AddFolder;
         
         public AddFolderRequest() {
@@ -187,6 +194,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public ISYTest.CyreNo.IDParam RemoveFolder;
         
         public RemoveFolderRequest() {
@@ -205,6 +213,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public ISYTest.CyreNo.IDNameParam RenameFolder;
         
         public RenameFolderRequest() {
@@ -223,6 +232,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public ISYTest.CyreNo.AddNodeParam AddNode;
         
         public AddNodeRequest() {
@@ -241,6 +251,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public ISYTest.CyreNo.IDParam RemoveNode;
         
         public RemoveNodeRequest() {
@@ -259,6 +270,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public ISYTest.CyreNo.IDNameParam RenameNode;
         
         public RenameNodeRequest() {
@@ -277,6 +289,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public ISYTest.CyreNo.MoveNodeParam MoveNode;
         
         public MoveNodeRequest() {
@@ -295,6 +308,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public ISYTest.CyreNo.NodeGroupParam RemoveFromGroup;
         
         public RemoveFromGroupRequest() {
@@ -313,6 +327,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public ISYTest.CyreNo.NameParam RenameNetwork;
         
         public RenameNetworkRequest() {
@@ -331,6 +346,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public ISYTest.CyreNo.QueryParam QueryAll;
         
         public QueryRequest() {
@@ -349,6 +365,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public ISYTest.CyreNo.LinkingModeParam SetDeviceLinkMode;
         
         public SetLinkingModeRequest() {
@@ -367,6 +384,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public ISYTest.CyreNo.DiscoverNodesParam DiscoverNodes;
         
         public StartNodesDiscoveryRequest() {
@@ -385,6 +403,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public ISYTest.CyreNo.StopNodesDiscoveryParam CancelNodesDiscovery;
         
         public StopNodesDiscoveryRequest() {
@@ -403,6 +422,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public ISYTest.CyreNo.InternetAccessParam InternetAccess;
         
         public InternetAccessRequest() {
@@ -421,6 +441,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public ISYTest.CyreNo.Empty GetSystemStatus;
         
         public GetSystemStatusRequest() {
@@ -457,6 +478,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public ISYTest.CyreNo.Empty GetDateTime;
         
         public GetSystemDateTimeRequest() {
@@ -493,6 +515,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public System.DateTime SetSystemTime;
         
         public SetSystemDateTimeRequest() {
@@ -511,6 +534,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public ISYTest.CyreNo.Empty GetSystemOptions;
         
         public GetSystemOptionsRequest() {
@@ -547,6 +571,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public ISYTest.CyreNo.Empty GetSMTPConfig;
         
         public GetSMTPConfigRequest() {
@@ -583,6 +608,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public ISYTest.CyreNo.SMTPConfiguration SetSMTPConfig;
         
         public SetSMTPConfigRequest() {
@@ -601,6 +627,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public ISYTest.CyreNo.NotificationsOptions SetNotOptions;
         
         public SetNotificationsOptionsRequest() {
@@ -619,6 +646,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public ISYTest.CyreNo.ProgramOptions SetProgramOptions;
         
         public SetProgramOptionsRequest() {
@@ -637,6 +665,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public ISYTest.CyreNo.NTPOptions SetNTPOptions;
         
         public SetNTPOptionsRequest() {
@@ -655,6 +684,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public ISYTest.CyreNo.Empty SynchWithNTS;
         
         public SynchWithNTSRequest() {
@@ -673,6 +703,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public ISYTest.CyreNo.Empty Reboot;
         
         public RebootRequest() {
@@ -691,6 +722,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public ISYTest.CyreNo.CredentialsParam SetUserCredentials;
         
         public SetUserCredentialsRequest() {
@@ -709,6 +741,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public ISYTest.CyreNo.RestoreDevicesParam RestoreDevicesFromNodes;
         
         public RestoreDevicesRequest() {
@@ -727,6 +760,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public ISYTest.CyreNo.RestoreDeviceParam RestoreDeviceFromNode;
         
         public RestoreDeviceRequest() {
@@ -745,6 +779,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public ISYTest.CyreNo.Empty ReplaceModem;
         
         public ReplaceModemRequest() {
@@ -763,6 +798,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public ISYTest.CyreNo.Empty RemoveModem;
         
         public RemoveModemRequest() {
@@ -781,6 +817,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public ISYTest.CyreNo.ReplaceDeviceParam ReplaceDevice;
         
         public ReplaceDeviceRequest() {
@@ -799,6 +836,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public ISYTest.CyreNo.SecuritySystemActionParam SecuritySystemRequest;
         
         public SecuritySystemActionRequest() {
@@ -817,6 +855,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public ISYTest.CyreNo.Empty GetDebugLevel;
         
         public GetDebugLevelRequest() {
@@ -853,6 +892,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public ISYTest.CyreNo.SetDebugLevelParam SetDebugLevel;
         
         public SetDebugLevelRequest() {
@@ -871,6 +911,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public ISYTest.CyreNo.NodeControllerParam GetSceneProfiles;
         
         public GetSceneProfilesRequest() {
@@ -909,6 +950,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public ISYTest.CyreNo.SetSceneProfileParam SetSceneProfile;
         
         public SetSceneProfileRequest() {
@@ -927,6 +969,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public ISYTest.CyreNo.SubscriptionParam Subscribe;
         
         public SubscribeRequest() {
@@ -963,6 +1006,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public ISYTest.CyreNo.UnsubscriptionParam Unsubscribe;
         
         public UnsubscribeRequest() {
@@ -981,6 +1025,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public ISYTest.CyreNo.IsSubscribedParam IsSubscribed;
         
         public IsSubscribedRequest() {
@@ -999,6 +1044,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public ISYTest.CyreNo.IDParam SendTestEmail;
         
         public SendTestEmailRequest() {
@@ -1017,6 +1063,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public ISYTest.CyreNo.Empty ClearLastError;
         
         public ClearLastErrorRequest() {
@@ -1035,6 +1082,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public ISYTest.CyreNo.Empty GetLastError;
         
         public GetLastErrorRequest() {
@@ -1073,6 +1121,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public ISYTest.CyreNo.SetNodeEnabledParam SetNodeEnabled;
         
         public SetNodeEnabledRequest() {
@@ -1091,6 +1140,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public ISYTest.CyreNo.NodeHierarchyParam SetParent;
         
         public SetParentRequest() {
@@ -1109,6 +1159,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public ISYTest.CyreNo.DDNSHostParam IsDDNSHostAvail;
         
         public IsDDNSHostAvailRequest() {
@@ -1127,6 +1178,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public ISYTest.CyreNo.Empty GetDDNSHost;
         
         public GetDDNSHostRequest() {
@@ -1163,6 +1215,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public ISYTest.CyreNo.DDNSHostAndIPParam AddDDNSHost;
         
         public AddDDNSHostRequest() {
@@ -1181,6 +1234,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public ISYTest.CyreNo.DDNSHost RemoveDDNSHost;
         
         public RemoveDDNSHostRequest() {
@@ -1199,6 +1253,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public ISYTest.CyreNo.NodeParam WriteDeviceUpdates;
         
         public WriteDeviceUpdatesRequest() {
@@ -1217,6 +1272,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public ISYTest.CyreNo.BatchModeParam SetBatchMode;
         
         public SetBatchModeRequest() {
@@ -1235,6 +1291,7 @@ namespace ISYTest.CyreNo {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.universal-devices.com/wsdk/isy/2.0")]
         public ISYTest.CyreNo.BatteryDeviceWriteModeParam SetBatteryDeviceWriteMode;
         
         public SetBatteryDeviceWriteModeRequest() {
